@@ -1,14 +1,10 @@
 using GPSTracker_CALLENIX_New.Model;
-using GPSTracker_CALLENIX_New.Services;
 using GPSTracker_CALLENIX_New.View.Common;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Configuration;
 using System.IO.Ports;
 using System.Windows.Forms;
-using static GPSTracker_CALLENIX_New.Model.Option;
-using GPSTracker_CALLENIX_New.Cache;
-using GPSTracker_CALLENIX_New.Common;
 
 namespace GPSTracker_CALLENIX_New
 {

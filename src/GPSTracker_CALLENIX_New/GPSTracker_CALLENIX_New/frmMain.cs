@@ -615,9 +615,9 @@ namespace GPSTracker_CALLENIX_New
 
         private void LoadCbListSetting()
         {
-            if (Directory.Exists(PathFordeFilelConfig + "\\" + NameFordeFilelConfig))
+            if (Directory.Exists(PathFordeFilelConfig + "/" + NameFordeFilelConfig))
             {
-                DirectoryInfo d = new DirectoryInfo(PathFordeFilelConfig + "\\" + NameFordeFilelConfig);
+                DirectoryInfo d = new DirectoryInfo(PathFordeFilelConfig + "/" + NameFordeFilelConfig);
 
                 FileInfo[] infos = d.GetFiles("*.xml");
 
@@ -697,7 +697,7 @@ namespace GPSTracker_CALLENIX_New
 
         private void userGuideToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            String File = PathFordeFilelUserManual + "\\" + ConfigurationManager.AppSettings["FileUserManual"].ToString();
+            String File = PathFordeFilelUserManual + "/" + ConfigurationManager.AppSettings["FileUserManual"].ToString();
 
             if (System.IO.File.Exists(File))
             {

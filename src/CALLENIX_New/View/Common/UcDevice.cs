@@ -331,6 +331,7 @@ namespace GPSTracker_CALLENIX_New.View.Common
                 CheckUpdateFW = true;
                 this.UpdateTimeout = 20000;
                 CheckDeviceReadyUpdate = false;
+                timeClock.Start();
             }
             catch (Exception ex)
             {
@@ -384,7 +385,7 @@ namespace GPSTracker_CALLENIX_New.View.Common
         }
         private void Xmodem_Timer_Tick(object sender, EventArgs e)
         {
-
+            if (Type.GetType("Mono.Runtime") != null && MySerialPort.IsOpen && MySerialPort.BytesToRead > 0 && !USE_Xmodem) MySerialPort_DataReceived(MySerialPort, null);
             if (MySerialPort.IsOpen)
             {
                 btnStatus.BackgroundImage = Properties.Resources.power_button_on;

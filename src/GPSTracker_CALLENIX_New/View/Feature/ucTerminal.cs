@@ -23,9 +23,6 @@ namespace GPSTracker_CALLENIX_New.View.Feature
         public Device DeviceModel = new Device();
         public string buffer = "";
 
-        Image ImgFalse = Properties.Resources.cross_symbol2;
-        Image ImgTrue = Properties.Resources.check_mark;
-        Image ImgUnknown = Properties.Resources.unknow;
         Image ImgDefault = null;
 
         public frmShowTerminal frmShowTerminal = null;
@@ -59,8 +56,8 @@ namespace GPSTracker_CALLENIX_New.View.Feature
         private int PercentUP = 0;
 
 
-        private string pathFolderView = Application.StartupPath + "\\DATA";
-        private string pathFileView = Application.StartupPath + "\\DATA";
+        private string pathFolderView = Application.StartupPath + "/DATA";
+        private string pathFileView = Application.StartupPath + "/DATA";
 
 
         float Percent = 0;
@@ -236,6 +233,7 @@ namespace GPSTracker_CALLENIX_New.View.Feature
 
         private void timer1_Tick(object sender, EventArgs e)
         {
+            if (Type.GetType("Mono.Runtime") != null && MySerialPort.IsOpen && MySerialPort.BytesToRead > 0 && !USE_Xmodem) MySerialPort_DataReceived(MySerialPort, null);
             if (MySerialPort.IsOpen)
             {
                 btnStatus.BackgroundImage = Properties.Resources.power_button_on;
@@ -424,7 +422,7 @@ namespace GPSTracker_CALLENIX_New.View.Feature
             string pathFile = "";
             if (check)
             {
-                pathFile = pathFileView + "\\" + DeviceModel.Model + "\\VIEW\\FILE_VIEW.INI";
+                pathFile = pathFileView + "/" + DeviceModel.Model + "/VIEW/FILE_VIEW.INI";
                 if (!File.Exists(pathFile))
                 {
                     LoadView(pathFolderView, false);
@@ -433,7 +431,7 @@ namespace GPSTracker_CALLENIX_New.View.Feature
             }
             else
             {
-                pathFile = pathFileView + "\\DEFAULT\\VIEW\\FILE_VIEW.INI";
+                pathFile = pathFileView + "/DEFAULT/VIEW/FILE_VIEW.INI";
             }
             if (File.Exists(pathFile))
             {
@@ -508,9 +506,9 @@ namespace GPSTracker_CALLENIX_New.View.Feature
         }
         private void LoadCbListSetting()
         {
-            if (Directory.Exists(PathFordeFilelConfig + "\\" + NameFordeFilelConfig))
+            if (Directory.Exists(PathFordeFilelConfig + "/" + NameFordeFilelConfig))
             {
-                DirectoryInfo di = new DirectoryInfo(PathFordeFilelConfig + "\\" + NameFordeFilelConfig);
+                DirectoryInfo di = new DirectoryInfo(PathFordeFilelConfig + "/" + NameFordeFilelConfig);
                 FileInfo[] files = di.GetFiles("*.xml");
                 ListFileConfig.Clear();
                 cbListFileSetting.Items.Clear();

@@ -9,8 +9,8 @@ namespace PcConfiguration
 {
     public class Commands
     {
-        string pathFolderView = Application.StartupPath+"\\DATA";
-        string pathFileView = Application.StartupPath+"\\DATA";
+        string pathFolderView = Application.StartupPath+"/DATA";
+        string pathFileView = Application.StartupPath+"/DATA";
 
         public enum DiskCommand{
             FORMAT_DISK,
@@ -201,8 +201,8 @@ namespace PcConfiguration
 
         public Commands(String Model,bool check)
         {
-            String pathpre = pathFileView + "\\DEFAULT\\CONFIG\\FILE_CONFIG.INI";
-            String path = pathFileView + "\\"+Model+"\\CONFIG\\FILE_CONFIG.INI";
+            String pathpre = pathFileView + "/DEFAULT/CONFIG/FILE_CONFIG.INI";
+            String path = pathFileView + "/"+Model+"/CONFIG/FILE_CONFIG.INI";
 
             if (check)
             {

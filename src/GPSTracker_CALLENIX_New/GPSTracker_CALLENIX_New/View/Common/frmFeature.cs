@@ -15,7 +15,6 @@ namespace GPSTracker_CALLENIX_New.View.Common
         public ucTerminal UcTerminal;
         ucSetting UcSetting;
         ucCheckIO UcCheckIO;
-        ucReader UcReader;
         ucChart UcChart;
         ucSettingTG102SE UcSettingTg102SE;
         ToolTip tool = new ToolTip();

@@ -1,0 +1,96 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using GPSTracker_CALLENIX_New.Model;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace GPSTracker_CALLENIX_New.Tests
+{
+    /// <summary>
+    /// The tracker stand-in of stubs/device on a port of its own, with what it prints.
+    /// </summary>
+    public sealed class StandInDevice : IDisposable
+    {
+        readonly Process process;
+        readonly List<string> output = new List<string>();
+        public readonly string Port;
+        public readonly string Folder = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+
+        public StandInDevice(string port)
+        {
+            Port = port;
+            string script = Path.Combine(RepositoryRoot(), "stubs", "device", "device.py");
+            process = Process.Start(new ProcessStartInfo("python3", "\"" + script + "\" " + port + " \"" + Folder + "\"")
+            {
+                UseShellExecute = false,
+                RedirectStandardOutput = true,
+            });
+            process.OutputDataReceived += (sender, e) => { if (e.Data != null) lock (output) output.Add(e.Data); };
+            process.BeginOutputReadLine();
+            Assert.True(Wait(() => Lines.Any(x => x.StartsWith("device on")), 10000), "the stand-in did not start");
+        }
+
+        public List<string> Lines
+        {
+            get { lock (output) return output.ToList(); }
+        }
+
+        /// <summary>The commands the device got, in order.</summary>
+        public List<string> Commands
+        {
+            get { return Lines.Where(x => x.StartsWith("<< ")).Select(x => x.Substring(3)).ToList(); }
+        }
+
+        public Device NewDevice(string model)
+        {
+            return new Device { Name = Port, Comport = Port, Model = model, FlowControl = "None", Baudrate = 115200, Databit = 8, StopBit = 1 };
+        }
+
+        public void Dispose()
+        {
+            if (!process.HasExited)
+                process.Kill();
+            process.WaitForExit();
+            File.Delete(Port);
+        }
+
+        /// <summary>Runs the Windows Forms messages (timers included) until done or timeout.</summary>
+        public static bool Wait(Func<bool> done, int timeout)
+        {
+            Stopwatch sw = Stopwatch.StartNew();
+            while (!done())
+            {
+                if (sw.ElapsedMilliseconds > timeout)
+                    return false;
+                Application.DoEvents();
+                Thread.Sleep(10);
+            }
+            return true;
+        }
+
+        public static string RepositoryRoot()
+        {
+            string dir = AppDomain.CurrentDomain.BaseDirectory;
+            while (!File.Exists(Path.Combine(dir, "stubs", "device", "device.py")))
+                dir = Path.GetDirectoryName(dir.TrimEnd(Path.DirectorySeparatorChar));
+            return dir;
+        }
+
+        public static T Field<T>(object owner, string name)
+        {
+            return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);
+        }
+
+        public static T Find<T>(Control owner, string name) where T : Control
+        {
+            return (T)owner.Controls.Find(name, true)[0];
+        }
+    }
+}
