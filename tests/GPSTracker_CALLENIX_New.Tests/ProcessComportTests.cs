@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Text.RegularExpressions;
 using GPSTracker_CALLENIX_New.Controller;
@@ -10,9 +11,11 @@ namespace GPSTracker_CALLENIX_New.Tests
     {
         public static readonly string SettingFile = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "FileConfig", "Default.xml");
 
-        /// <summary>The write commands of FileConfig/Default.xml, the time of #W53 as it was sent.</summary>
-        public static string[] DefaultWriteCommands(string timeSynchronization)
+        /// <summary>The write commands of FileConfig/Default.xml, with the time of #W53 that was sent.</summary>
+        public static string[] DefaultWriteCommands(IList<string> sent)
         {
+            string timeSynchronization = sent.Count > 4 ? Regex.Match(sent[4], @"^#W53 (\d{12})\.\*$").Groups[1].Value : "";
+            Assert.Equal(12, timeSynchronization.Length);
             return new[] {
                 "#W36 102000001.*", "#W37 010826,010826.*", "#W40 127.0.0.1,5000.*", "#W41 10,30,1.*",
                 "#W53 " + timeSynchronization + ".*", "#W51 1.*", "#W44 1.*", "#W42 0,80,1,600,0.*", "#W66 240,1,0600,0.*",
@@ -26,9 +29,7 @@ namespace GPSTracker_CALLENIX_New.Tests
             ProcessComport pc = new ProcessComport("TG102SE", true);
             pc.SettingAll(pc.LoadXmlToList(SettingFile));
 
-            string time = Regex.Match(pc.listWrite_Command[4], @"^#W53 (\d{12})\.\*$").Groups[1].Value;
-            Assert.Equal(12, time.Length);
-            Assert.Equal(DefaultWriteCommands(time), pc.listWrite_Command);
+            Assert.Equal(DefaultWriteCommands(pc.listWrite_Command), pc.listWrite_Command);
         }
 
         [Fact]

@@ -1,5 +1,3 @@
-using System.IO;
-using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using GPSTracker_CALLENIX_New.Model;
 using GPSTracker_CALLENIX_New.View.Setting;
@@ -12,15 +10,7 @@ namespace GPSTracker_CALLENIX_New.Tests
         [Fact]
         public void WriteSendsTheSettingFileCommandsOneByOne()
         {
-            string fileConfig = Application.StartupPath + "/FileConfig";
-            bool copied = !Directory.Exists(fileConfig);
-            if (copied)
-            {
-                Directory.CreateDirectory(fileConfig);
-                File.Copy(ProcessComportTests.SettingFile, fileConfig + "/Default.xml");
-            }
-            try
-            {
+            using (new FileConfigAtStartupPath())
             using (StandInDevice device = new StandInDevice("/dev/ttyUSB94"))
             using (Form form = new Form())
             {
@@ -34,15 +24,8 @@ namespace GPSTracker_CALLENIX_New.Tests
                 StandInDevice.Find<Button>(uc, "btnWrite").PerformClick();
 
                 Assert.True(StandInDevice.Wait(() => device.Commands.Count == 16, 20000), string.Join("|", device.Commands));
-                string time = Regex.Match(device.Commands[4], @"^#W53 (\d{12})\.\*$").Groups[1].Value;
-                Assert.Equal(ProcessComportTests.DefaultWriteCommands(time), device.Commands);
+                Assert.Equal(ProcessComportTests.DefaultWriteCommands(device.Commands), device.Commands);
                 Assert.True(StandInDevice.Wait(() => StandInDevice.Find<RichTextBox>(uc, "rtbResult").Text.Contains("#W49 OK"), 5000));
-            }
-            }
-            finally
-            {
-                if (copied)
-                    Directory.Delete(fileConfig, true);
             }
         }
 

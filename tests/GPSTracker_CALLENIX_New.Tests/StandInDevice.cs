@@ -93,4 +93,30 @@ namespace GPSTracker_CALLENIX_New.Tests
             return (T)owner.Controls.Find(name, true)[0];
         }
     }
+
+    /// <summary>
+    /// The shipped FileConfig folder under Application.StartupPath while a test runs
+    /// (dotnet test starts the .NET Framework test host from a folder of its own).
+    /// </summary>
+    public sealed class FileConfigAtStartupPath : IDisposable
+    {
+        readonly string folder = Application.StartupPath + "/FileConfig";
+        readonly bool copied;
+
+        public FileConfigAtStartupPath()
+        {
+            copied = !Directory.Exists(folder);
+            if (copied)
+            {
+                Directory.CreateDirectory(folder);
+                File.Copy(ProcessComportTests.SettingFile, folder + "/Default.xml");
+            }
+        }
+
+        public void Dispose()
+        {
+            if (copied)
+                Directory.Delete(folder, true);
+        }
+    }
 }

@@ -1,0 +1,107 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using GPSTracker_CALLENIX_New.View.Common;
+using Xunit;
+
+namespace GPSTracker_CALLENIX_New.Tests
+{
+    public class frmMainTests
+    {
+        static T Item<T>(frmMain main, string name) where T : ToolStripItem
+        {
+            return StandInDevice.Field<T>(main, name);
+        }
+
+        [Fact]
+        public void StartFillsTheBoxes()
+        {
+            using (new FileConfigAtStartupPath())
+            using (frmMain main = new frmMain())
+            {
+                main.Show();
+                Assert.Equal(new[] { "TG102SE", "TG102GE" }, Item<ToolStripComboBox>(main, "cbListModel").Items.Cast<string>());
+                Assert.Equal(new[] { "Choose file config", "Default" }, Item<ToolStripComboBox>(main, "cbListSetting").Items.Cast<string>());
+                Assert.Equal(4, Item<ToolStripComboBox>(main, "cbTypeLayout").Items.Count);
+                Assert.Equal(new[] { "Choose features", "Terminal", "Setting", "CheckIO", "Chart" },
+                    StandInDevice.Find<ComboBox>(main, "cbFeature").Items.Cast<string>());
+                Button btnTotalDeviceConnect = StandInDevice.Find<Button>(main, "btnTotalDeviceConnect");
+                Assert.True(StandInDevice.Wait(() => btnTotalDeviceConnect.Text.Trim() == "Connect: 0/0", 3000));
+            }
+        }
+
+        [Fact]
+        public void AddedDeviceGetsTheSettingsAndTheFirmware()
+        {
+            string firmware = Path.GetTempFileName();
+            byte[] data = new byte[3000];
+            new Random(2).NextBytes(data);
+            File.WriteAllBytes(firmware, data);
+            using (new FileConfigAtStartupPath())
+            using (StandInDevice device = new StandInDevice("/dev/ttyUSB98"))
+            using (frmMain main = new frmMain())
+            {
+                main.Show();
+                Timer answer = new Timer { Interval = 100 };
+                answer.Tick += (sender, e) =>
+                {
+                    frmConnectDevice f = Application.OpenForms.OfType<frmConnectDevice>().FirstOrDefault();
+                    if (f == null) return;
+                    answer.Stop();
+                    CheckedListBox clbComport = StandInDevice.Find<CheckedListBox>(f, "clbComport");
+                    clbComport.SetItemChecked(clbComport.Items.IndexOf(device.Port), true);
+                    StandInDevice.Find<Button>(f, "btnOK").PerformClick();
+                };
+                answer.Start();
+                Item<ToolStripButton>(main, "btnAddConnect").PerformClick();
+                Assert.Single(frmMain.listUcDevice);
+                Assert.True(Global.listPort.Single().IsOpen);
+
+                Item<ToolStripComboBox>(main, "cbListSetting").SelectedIndex = 1;
+                Item<ToolStripButton>(main, "btnSaveConfig").PerformClick();
+                Assert.True(StandInDevice.Wait(() => device.Commands.Count == 16, 20000), string.Join("|", device.Commands));
+                Assert.Equal(ProcessComportTests.DefaultWriteCommands(device.Commands), device.Commands);
+
+                Global.FileFimware = firmware;
+                Global.SafeFileName = "fw.bin";
+                Item<ToolStripButton>(main, "btnUpdateFimware").PerformClick();
+                Assert.True(StandInDevice.Wait(() => device.Lines.Contains("saved FW.BIN: 3000 bytes"), 20000), string.Join("|", device.Lines));
+                Assert.Equal(data, File.ReadAllBytes(Path.Combine(device.Folder, "FW.BIN")));
+                File.Delete(Path.Combine(device.Folder, "FW.BIN"));
+
+                StandInDevice.Find<Button>(frmMain.listUcDevice[0], "btnStart").PerformClick();
+                Assert.True(StandInDevice.Wait(() => device.Lines.Count(x => x == "saved FW.BIN: 3000 bytes") == 2, 20000), string.Join("|", device.Lines));
+                Assert.Equal("RESET#", device.Commands[device.Commands.Count - 2]);
+                Assert.Equal(data, File.ReadAllBytes(Path.Combine(device.Folder, "FW.BIN")));
+
+                Item<ToolStripButton>(main, "btnDisconnectAllDevice").PerformClick();
+                Assert.Empty(Global.listPort);
+                Item<ToolStripButton>(main, "btnConnectALlDevice").PerformClick();
+                Assert.Single(Global.listPort);
+                Item<ToolStripButton>(main, "btnDisconnect").PerformClick();
+                Assert.Empty(Global.ListDevice);
+                Assert.Empty(frmMain.listUcDevice);
+            }
+            Global.FileFimware = "";
+        }
+
+        [Fact]
+        public void AboutOpensAgainAfterItWasClosed()
+        {
+            using (frmMain main = new frmMain())
+            {
+                main.Show();
+                Item<ToolStripLabel>(main, "lblAbout").PerformClick();
+                frmAboutUS first = frmMain.frmAbout;
+                Assert.True(first.Visible);
+                first.Close();
+                Assert.Null(frmMain.frmAbout);
+                Item<ToolStripLabel>(main, "lblAbout").PerformClick();
+                Assert.NotSame(first, frmMain.frmAbout);
+                Assert.True(frmMain.frmAbout.Visible);
+                frmMain.frmAbout.Close();
+            }
+        }
+    }
+}
