@@ -38,6 +38,8 @@ namespace GPSTracker_CALLENIX_New.Tests
             byte[] data = new byte[3000];
             new Random(2).NextBytes(data);
             File.WriteAllBytes(firmware, data);
+            try
+            {
             using (new FileConfigAtStartupPath())
             using (StandInDevice device = new StandInDevice("/dev/ttyUSB98"))
             using (frmMain main = new frmMain())
@@ -69,6 +71,8 @@ namespace GPSTracker_CALLENIX_New.Tests
                 Assert.True(StandInDevice.Wait(() => device.Lines.Contains("saved FW.BIN: 3000 bytes"), 20000), string.Join("|", device.Lines));
                 Assert.Equal(data, File.ReadAllBytes(Path.Combine(device.Folder, "FW.BIN")));
                 File.Delete(Path.Combine(device.Folder, "FW.BIN"));
+                RichTextBox rtbShow = StandInDevice.Find<RichTextBox>(frmMain.listUcDevice[0], "rtbShow");
+                Assert.True(StandInDevice.Wait(() => rtbShow.Text.Contains("Update Success"), 5000), rtbShow.Text);
 
                 StandInDevice.Find<Button>(frmMain.listUcDevice[0], "btnStart").PerformClick();
                 Assert.True(StandInDevice.Wait(() => device.Lines.Count(x => x == "saved FW.BIN: 3000 bytes") == 2, 20000), string.Join("|", device.Lines));
@@ -83,7 +87,14 @@ namespace GPSTracker_CALLENIX_New.Tests
                 Assert.Empty(Global.ListDevice);
                 Assert.Empty(frmMain.listUcDevice);
             }
-            Global.FileFimware = "";
+            }
+            finally
+            {
+                Global.FileFimware = "";
+                Global.ListDevice.Clear();
+                Global.listPort.Clear();
+                frmMain.listUcDevice.Clear();
+            }
         }
 
         [Fact]

@@ -701,7 +701,8 @@ namespace GPSTracker_CALLENIX_New
 
             if (System.IO.File.Exists(File))
             {
-                Process.Start(File);
+                if (Type.GetType("Mono.Runtime") != null) Process.Start("xdg-open", "\"" + File + "\"");
+                else Process.Start(File);
             }
             else
             {
