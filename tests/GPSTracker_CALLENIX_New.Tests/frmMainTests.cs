@@ -1,7 +1,9 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
+using GPSTracker_CALLENIX_New.Model;
 using GPSTracker_CALLENIX_New.View.Common;
 using Xunit;
 
@@ -95,6 +97,30 @@ namespace GPSTracker_CALLENIX_New.Tests
                 Global.listPort.Clear();
                 frmMain.listUcDevice.Clear();
             }
+        }
+
+        [Fact]
+        public void CtrlFourClearsTheDevices()
+        {
+            using (frmMain main = new frmMain())
+            {
+                main.Show();
+                Global.ListDevice.Add(new Device { Comport = "/dev/ttyUSB97" });
+                typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Invoke(main, new object[] { new KeyEventArgs(Keys.Control | Keys.D4) });
+                Assert.Empty(Global.ListDevice);
+            }
+        }
+
+        [Fact]
+        public void ClosingTheMainWindowDisposesTheTrayIcon()
+        {
+            frmMain main = new frmMain();
+            main.Show();
+            bool disposed = false;
+            StandInDevice.Field<NotifyIcon>(main, "ntfMain").Disposed += (sender, e) => disposed = true;
+            main.Close();
+            Assert.True(disposed);
         }
 
         [Fact]

@@ -9,6 +9,8 @@ namespace GPSTracker_CALLENIX_New
             if (disposing && (components != null))
             {
                 components.Dispose();
+                // Mono's NotifyIcon(IContainer) is not added to components; left to the finalizer, it holds up the exit.
+                ntfMain.Dispose();
             }
             base.Dispose(disposing);
         }

@@ -871,8 +871,8 @@ namespace GPSTracker_CALLENIX_New
                     SendCommandAllDeviceByStep(StepUpdateFWCurrent + 1); break;
             }
 
-            if (e.Alt && ((e.KeyValue >= (int)Keys.D0 && e.KeyValue <= (int)Keys.D9)
-                || (e.KeyValue >= (int)Keys.NumPad0 && e.KeyValue <= (int)Keys.NumPad9)))
+            if (e.Alt && (((int)e.KeyCode >= (int)Keys.D0 && (int)e.KeyCode <= (int)Keys.D9)
+                || ((int)e.KeyCode >= (int)Keys.NumPad0 && (int)e.KeyCode <= (int)Keys.NumPad9)))
             {
                 switch (e.KeyCode)
                 {
@@ -907,8 +907,8 @@ namespace GPSTracker_CALLENIX_New
                         cbFeature.SelectedIndex = 4; break;
                 }
             }
-            else if (e.Control && ((e.KeyValue >= (int)Keys.D1 && e.KeyValue <= (int)Keys.D9)
-            || (e.KeyValue >= (int)Keys.NumPad1 && e.KeyValue <= (int)Keys.NumPad9)))
+            else if (e.Control && (((int)e.KeyCode >= (int)Keys.D1 && (int)e.KeyCode <= (int)Keys.D9)
+            || ((int)e.KeyCode >= (int)Keys.NumPad1 && (int)e.KeyCode <= (int)Keys.NumPad9)))
             {
                 switch (e.KeyCode)
                 {
