@@ -1,6 +1,8 @@
+using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using GPSTracker_CALLENIX_New.View.Feature;
 using Xunit;
@@ -44,6 +46,12 @@ namespace GPSTracker_CALLENIX_New.Tests
                 Assert.Same(StandInDevice.Field<Image>(uc, "ImgUnknown"), Row("Speed").Cells[2].Value);
                 Assert.Equal("", Row("Memory").Cells[1].Value);
                 Assert.Null(Row("Unknown"));
+
+                // .NET raises DataReceived on a worker thread; the grid is still filled on the window's thread
+                List<int> threads = new List<int>();
+                dgvIO.CellValueChanged += (sender, e) => { lock (threads) threads.Add(Thread.CurrentThread.ManagedThreadId); };
+                StandInDevice.DataReceivedOnWorkerThreads(uc, typeof(ucFeaturePort), "timerReceive", () => { lock (threads) return threads.Count > 0; });
+                lock (threads) Assert.All(threads, id => Assert.Equal(Thread.CurrentThread.ManagedThreadId, id));
             }
         }
 
@@ -63,7 +71,9 @@ namespace GPSTracker_CALLENIX_New.Tests
                 Assert.True(StandInDevice.Wait(() => listSample.Count > 2, 5000));
 
                 listSample.Clear();
+                Image drawn = StandInDevice.Find<PictureBox>(uc, "ptChart").Image;
                 Receive(uc, "12,-7,1000");
+                Assert.Throws<ArgumentException>(() => drawn.Width);
                 Receive(uc, "12,x,1000");
                 Receive(uc, "1,2");
                 Assert.Single(listSample);

@@ -2,9 +2,11 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
+using System.IO.Ports;
 using System.Linq;
 using System.Reflection;
 using System.Threading;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 using GPSTracker_CALLENIX_New.Model;
 using Xunit;
@@ -73,6 +75,25 @@ namespace GPSTracker_CALLENIX_New.Tests
                 Thread.Sleep(10);
             }
             return true;
+        }
+
+        /// <summary>
+        /// Calls the DataReceived handler that declaring gives owner from worker threads when bytes came, as .NET raises it,
+        /// with the timer that reads the port under Mono stopped, until shown is true.
+        /// </summary>
+        public static void DataReceivedOnWorkerThreads(Control owner, Type declaring, string timer, Func<bool> shown)
+        {
+            System.Windows.Forms.Timer monoTimer = (System.Windows.Forms.Timer)declaring.GetField(timer, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);
+            monoTimer.Enabled = false;
+            SerialPort port = (SerialPort)declaring.GetField("MySerialPort", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);
+            MethodInfo dataReceived = declaring.GetMethod("MySerialPort_DataReceived", BindingFlags.Instance | BindingFlags.NonPublic);
+            Assert.True(Wait(() =>
+            {
+                if (port.BytesToRead > 0)
+                    Task.Run(() => dataReceived.Invoke(owner, new object[] { null, null })).Wait();
+                return shown();
+            }, 5000));
+            monoTimer.Enabled = true;
         }
 
         public static string RepositoryRoot()

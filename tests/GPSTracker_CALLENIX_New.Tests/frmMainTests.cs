@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -80,6 +81,13 @@ namespace GPSTracker_CALLENIX_New.Tests
                 Assert.True(StandInDevice.Wait(() => device.Lines.Count(x => x == "saved FW.BIN: 3000 bytes") == 2, 20000), string.Join("|", device.Lines));
                 Assert.Equal("RESET#", device.Commands[device.Commands.Count - 2]);
                 Assert.Equal(data, File.ReadAllBytes(Path.Combine(device.Folder, "FW.BIN")));
+
+                // .NET raises DataReceived on a worker thread; the tile still shows it on the window's thread
+                Item<ToolStripButton>(main, "btnCheckStatusDevice").PerformClick();
+                List<int> threads = new List<int>();
+                rtbShow.TextChanged += (sender, e) => { lock (threads) threads.Add(System.Threading.Thread.CurrentThread.ManagedThreadId); };
+                StandInDevice.DataReceivedOnWorkerThreads(frmMain.listUcDevice[0], typeof(UcDevice), "Xmodem_Timer", () => { lock (threads) return threads.Count > 0; });
+                lock (threads) Assert.All(threads, id => Assert.Equal(System.Threading.Thread.CurrentThread.ManagedThreadId, id));
 
                 Item<ToolStripButton>(main, "btnDisconnectAllDevice").PerformClick();
                 Assert.Empty(Global.listPort);

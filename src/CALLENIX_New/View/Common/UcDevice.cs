@@ -355,6 +355,11 @@ namespace GPSTracker_CALLENIX_New.View.Common
         }
         private void MySerialPort_DataReceived(object sender, SerialDataReceivedEventArgs e)
         {
+            if (InvokeRequired)
+            {
+                BeginInvoke(new SerialDataReceivedEventHandler(MySerialPort_DataReceived), sender, e);
+                return;
+            }
             TempBuffer.Append(MySerialPort.ReadExisting().Replace('\0', ' '));
             RecievedBuffer.Append(TempBuffer.ToString());
             rtbShow.AppendText(TempBuffer.ToString());

@@ -74,7 +74,9 @@ namespace GPSTracker_CALLENIX_New.View.Feature
                 }
                 gp.DrawLines(listPen[axis], points);
             }
+            Image old = pt.Image;
             pt.Image = bm;
+            if (old != null) old.Dispose();
             gp.Dispose();
         }
 

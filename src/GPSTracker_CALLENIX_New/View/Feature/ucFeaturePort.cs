@@ -25,7 +25,6 @@ namespace GPSTracker_CALLENIX_New.View.Feature
             MySerialPort.DataReceived += MySerialPort_DataReceived;
             timerReceive.Tick += timerReceive_Tick;
             timerReceive.Enabled = true;
-            Control.CheckForIllegalCrossThreadCalls = false;
         }
 
         protected void LoadFormWithDevice()
@@ -113,6 +112,11 @@ namespace GPSTracker_CALLENIX_New.View.Feature
 
         private void MySerialPort_DataReceived(object sender, SerialDataReceivedEventArgs e)
         {
+            if (InvokeRequired)
+            {
+                BeginInvoke(new SerialDataReceivedEventHandler(MySerialPort_DataReceived), sender, e);
+                return;
+            }
             RecievedBuffer.Append(MySerialPort.ReadExisting().Replace('\0', ' '));
             string text = RecievedBuffer.ToString();
             int end = text.LastIndexOf('\n');

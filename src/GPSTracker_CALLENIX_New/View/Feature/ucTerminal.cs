@@ -150,6 +150,11 @@ namespace GPSTracker_CALLENIX_New.View.Feature
 
         private void MySerialPort_DataReceived(object sender, SerialDataReceivedEventArgs e)
         {
+            if (InvokeRequired)
+            {
+                BeginInvoke(new SerialDataReceivedEventHandler(MySerialPort_DataReceived), sender, e);
+                return;
+            }
             TempBuffer.Append(MySerialPort.ReadExisting().Replace('\0', ' '));
             RecievedBuffer.Append(TempBuffer.ToString());
             rtbResult.AppendText(TempBuffer.ToString());
