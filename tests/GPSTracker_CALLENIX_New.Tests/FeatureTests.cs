@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Reflection;
-using System.Threading;
 using System.Windows.Forms;
 using GPSTracker_CALLENIX_New.View.Feature;
 using Xunit;
@@ -48,10 +47,7 @@ namespace GPSTracker_CALLENIX_New.Tests
                 Assert.Null(Row("Unknown"));
 
                 // .NET raises DataReceived on a worker thread; the grid is still filled on the window's thread
-                List<int> threads = new List<int>();
-                dgvIO.CellValueChanged += (sender, e) => { lock (threads) threads.Add(Thread.CurrentThread.ManagedThreadId); };
-                StandInDevice.DataReceivedOnWorkerThreads(uc, typeof(ucFeaturePort), "timerReceive", () => { lock (threads) return threads.Count > 0; });
-                lock (threads) Assert.All(threads, id => Assert.Equal(Thread.CurrentThread.ManagedThreadId, id));
+                StandInDevice.DataReceivedShowsOnWindowThread(uc, typeof(ucFeaturePort), "timerReceive", shown => dgvIO.CellValueChanged += (sender, e) => shown());
             }
         }
 

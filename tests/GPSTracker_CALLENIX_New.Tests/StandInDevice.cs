@@ -79,10 +79,13 @@ namespace GPSTracker_CALLENIX_New.Tests
 
         /// <summary>
         /// Calls the DataReceived handler that declaring gives owner from worker threads when bytes came, as .NET raises it,
-        /// with the timer that reads the port under Mono stopped, until shown is true.
+        /// with the timer that reads the port under Mono stopped, until the control that watch hooks shows them;
+        /// asserts that it showed them on the calling (window) thread only.
         /// </summary>
-        public static void DataReceivedOnWorkerThreads(Control owner, Type declaring, string timer, Func<bool> shown)
+        public static void DataReceivedShowsOnWindowThread(Control owner, Type declaring, string timer, Action<Action> watch)
         {
+            List<int> threads = new List<int>();
+            watch(() => { lock (threads) threads.Add(Thread.CurrentThread.ManagedThreadId); });
             System.Windows.Forms.Timer monoTimer = (System.Windows.Forms.Timer)declaring.GetField(timer, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);
             monoTimer.Enabled = false;
             SerialPort port = (SerialPort)declaring.GetField("MySerialPort", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);
@@ -91,9 +94,10 @@ namespace GPSTracker_CALLENIX_New.Tests
             {
                 if (port.BytesToRead > 0)
                     Task.Run(() => dataReceived.Invoke(owner, new object[] { null, null })).Wait();
-                return shown();
+                lock (threads) return threads.Count > 0;
             }, 5000));
             monoTimer.Enabled = true;
+            lock (threads) Assert.All(threads, id => Assert.Equal(Thread.CurrentThread.ManagedThreadId, id));
         }
 
         public static string RepositoryRoot()

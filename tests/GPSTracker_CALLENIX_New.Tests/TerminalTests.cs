@@ -1,5 +1,3 @@
-using System.Collections.Generic;
-using System.Threading;
 using System.Windows.Forms;
 using GPSTracker_CALLENIX_New.View.Common;
 using GPSTracker_CALLENIX_New.View.Feature;
@@ -27,10 +25,7 @@ namespace GPSTracker_CALLENIX_New.Tests
 
                 // .NET raises DataReceived on a worker thread; the terminal still shows it on the window's thread
                 StandInDevice.Find<Button>(uc, "btnCheckID").PerformClick();
-                List<int> threads = new List<int>();
-                StandInDevice.Find<RichTextBox>(uc, "rtbResult").TextChanged += (sender, e) => { lock (threads) threads.Add(Thread.CurrentThread.ManagedThreadId); };
-                StandInDevice.DataReceivedOnWorkerThreads(uc, typeof(ucTerminal), "timer1", () => { lock (threads) return threads.Count > 0; });
-                lock (threads) Assert.All(threads, id => Assert.Equal(Thread.CurrentThread.ManagedThreadId, id));
+                StandInDevice.DataReceivedShowsOnWindowThread(uc, typeof(ucTerminal), "timer1", shown => StandInDevice.Find<RichTextBox>(uc, "rtbResult").TextChanged += (sender, e) => shown());
 
                 StandInDevice.Find<Button>(uc, "btnShowScreen").PerformClick();
                 frmShowTerminal first = uc.frmShowTerminal;

@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -84,10 +83,7 @@ namespace GPSTracker_CALLENIX_New.Tests
 
                 // .NET raises DataReceived on a worker thread; the tile still shows it on the window's thread
                 Item<ToolStripButton>(main, "btnCheckStatusDevice").PerformClick();
-                List<int> threads = new List<int>();
-                rtbShow.TextChanged += (sender, e) => { lock (threads) threads.Add(System.Threading.Thread.CurrentThread.ManagedThreadId); };
-                StandInDevice.DataReceivedOnWorkerThreads(frmMain.listUcDevice[0], typeof(UcDevice), "Xmodem_Timer", () => { lock (threads) return threads.Count > 0; });
-                lock (threads) Assert.All(threads, id => Assert.Equal(System.Threading.Thread.CurrentThread.ManagedThreadId, id));
+                StandInDevice.DataReceivedShowsOnWindowThread(frmMain.listUcDevice[0], typeof(UcDevice), "Xmodem_Timer", shown => rtbShow.TextChanged += (sender, e) => shown());
 
                 Item<ToolStripButton>(main, "btnDisconnectAllDevice").PerformClick();
                 Assert.Empty(Global.listPort);
