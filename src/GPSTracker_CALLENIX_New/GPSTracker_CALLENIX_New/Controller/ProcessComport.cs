@@ -43,19 +43,19 @@ namespace GPSTracker_CALLENIX_New.Controller
         }
         string Send_DiskCommand(string data)
         {
-            return ("#W" + 21.ToString() + " " + data + ".*");
+            return ("#W" + (int)PcConfiguration.Commands.TrackerCommand.DISK + " " + data + ".*");
         }
         public string SAVE_CONFIGURATION()
         {
-            return Send_DiskCommand(CMD_CODE.DISK_OPTIONS[13]);
+            return Send_DiskCommand(CMD_CODE.DISK_OPTIONS[(int)PcConfiguration.Commands.DiskCommand.DIR_DISK_LOW_LEVEL]);
         }
         public string QUICK_FORMAT()
         {
-            return Send_DiskCommand(CMD_CODE.DISK_OPTIONS[1]);
+            return Send_DiskCommand(CMD_CODE.DISK_OPTIONS[(int)PcConfiguration.Commands.DiskCommand.QUICK_FORMAT]);
         }
         public string RESTART()
         {
-            return CMD_CODE.QUICK_CMD[0];
+            return CMD_CODE.QUICK_CMD[(int)PcConfiguration.Commands.QuickCommand.RESTART];
         }
         void LoadValue()
         {
@@ -83,7 +83,7 @@ namespace GPSTracker_CALLENIX_New.Controller
         /// <returns></returns>
         public string SaveAllSetting()
         {
-            return CMD_CODE.DISK_OPTIONS[13];
+            return CMD_CODE.DISK_OPTIONS[(int)PcConfiguration.Commands.DiskCommand.DIR_DISK_LOW_LEVEL];
         }
 
         public void RenderWriteComandSettingToList(Model.DeviceProperty dp,int indexWWriteCMD)
