@@ -69,8 +69,6 @@ namespace GPSTracker_CALLENIX_New
                 {
                     continue;
                 }
-                serialPort = new SerialPort();
-
                 serialPort = listUcDevice[index].ConnectDevice1();
                 try
                 {
@@ -176,16 +174,11 @@ namespace GPSTracker_CALLENIX_New
                 int y = (i / Col_Layout) * de_height;
 
                 listUcDevice[i].Location = new Point(x, y);
-                Point pntLocalUc = this.Location;
-                Point pntLocalPnl = pnlMain.Location;
-
-                int d = this.ClientRectangle.Height - this.Height;
 
                 listUcDevice[i].PointLocaltionDisplay = new Point(x + this.Location.X + pnlMain.Location.X + PaddingLeft_Layout
                                                                      , y + Location.Y + pnlMain.Location.Y + 32);
 
                 pnlMain.Controls.Add(listUcDevice[i]);
-                String a = listUcDevice[i].Name;
             }
         }
 
@@ -295,8 +288,6 @@ namespace GPSTracker_CALLENIX_New
                 {
                     Control Uc = btnUcDevice.Parent.Parent.Parent;
                     UcDevice Ucdevice = Uc as UcDevice;
-
-                    Device d1 = Ucdevice.DeviceModel;
 
                     Global.ListDevice.Remove(Ucdevice.DeviceModel);
                     pnlMain.Controls.Remove(Uc);
@@ -697,7 +688,7 @@ namespace GPSTracker_CALLENIX_New
 
         private void userGuideToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            String File = PathFordeFilelUserManual + "/" + ConfigurationManager.AppSettings["FileUserManual"].ToString();
+            String File = PathFordeFilelUserManual + "/" + ConfigurationManager.AppSettings["FileUserManual"];
 
             if (System.IO.File.Exists(File))
             {
@@ -791,7 +782,7 @@ namespace GPSTracker_CALLENIX_New
                         continue;
                     }
                     Size size = new Size(ucDevice.Size.Width + 10, ucDevice.Size.Height + 2);
-                    listUcDevice[i].LoadUcControlFeatureWithParrent(cbFeature.Text.ToString()
+                    listUcDevice[i].LoadUcControlFeatureWithParrent(cbFeature.Text
                         , ucDevice.PointLocaltionDisplay, size);
                 }
             }
@@ -871,8 +862,8 @@ namespace GPSTracker_CALLENIX_New
                     SendCommandAllDeviceByStep(StepUpdateFWCurrent + 1); break;
             }
 
-            if (e.Alt && (((int)e.KeyCode >= (int)Keys.D0 && (int)e.KeyCode <= (int)Keys.D9)
-                || ((int)e.KeyCode >= (int)Keys.NumPad0 && (int)e.KeyCode <= (int)Keys.NumPad9)))
+            if (e.Alt && ((e.KeyCode >= Keys.D0 && e.KeyCode <= Keys.D9)
+                || (e.KeyCode >= Keys.NumPad0 && e.KeyCode <= Keys.NumPad9)))
             {
                 switch (e.KeyCode)
                 {
@@ -907,8 +898,8 @@ namespace GPSTracker_CALLENIX_New
                         cbFeature.SelectedIndex = 4; break;
                 }
             }
-            else if (e.Control && (((int)e.KeyCode >= (int)Keys.D1 && (int)e.KeyCode <= (int)Keys.D9)
-            || ((int)e.KeyCode >= (int)Keys.NumPad1 && (int)e.KeyCode <= (int)Keys.NumPad9)))
+            else if (e.Control && ((e.KeyCode >= Keys.D1 && e.KeyCode <= Keys.D9)
+            || (e.KeyCode >= Keys.NumPad1 && e.KeyCode <= Keys.NumPad9)))
             {
                 switch (e.KeyCode)
                 {

@@ -470,7 +470,7 @@ namespace GPSTracker_CALLENIX_New.View.Common
                 xmodem.PacketSent += (object sender, EventArgs args) =>
                 {
                     bytesSent += 1024;
-                    int percent = (int)(Math.Min(bytesSent, data.Length) * 100 / data.Length);
+                    int percent = Math.Min(bytesSent, data.Length) * 100 / data.Length;
 
                      ProcessBarCustomer(ptProcessBar, percent, fontProcess);
                 };

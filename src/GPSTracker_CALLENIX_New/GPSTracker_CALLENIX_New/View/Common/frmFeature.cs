@@ -101,7 +101,6 @@ namespace GPSTracker_CALLENIX_New.View.Common
             {
                 case "Terminal":
                     btnTerminal.BackColor = Color.Silver;
-                    var strModel = DeviceModel.Model;
 
                     if (UcTerminal != null)
                     {
@@ -160,7 +159,6 @@ namespace GPSTracker_CALLENIX_New.View.Common
                     break;
                 case "CheckIO":
                     btnCheckIO.BackColor = Color.Silver;
-                    string strModelCheckIO = DeviceModel.Model;
 
                     if (UcCheckIO != null)
                     {
@@ -185,7 +183,6 @@ namespace GPSTracker_CALLENIX_New.View.Common
                     break;
                 case "Chart":
                     btnChart.BackColor = Color.Silver;
-                    string strModelChart = DeviceModel.Model;
 
                     if (UcChart != null)
                     {

@@ -532,11 +532,9 @@ namespace GPSTracker_CALLENIX_New.View.Feature
             DialogResult rs = ofdFileBin.ShowDialog();
             if (rs == DialogResult.OK)
             {
-                Global.FileFimware = "";
-                Global.SafeFileName = "";
                 Global.FileFimware = ofdFileBin.FileName;
                 Global.SafeFileName = ofdFileBin.SafeFileName;
-                string[] temp = (ofdFileBin.FileName).Split('\\');
+                string[] temp = ofdFileBin.FileName.Split('\\');
                 if (temp.Length > 3)
                 {
                     txtFileBin.Text = temp[0]+"\\"+temp[1]+"\\...\\"+temp[temp.Length-1];
