@@ -19,17 +19,17 @@ namespace GPSTracker_CALLENIX_New
         public static List<UcDevice> listUcDevice = new List<UcDevice>();
         public static List<frmFeature> _frmFeature = new List<frmFeature>();
         public static frmAboutUS frmAbout;
-        private String PathFordeFilelConfig = Application.StartupPath;
-        private String PathFordeFilelUserManual = Application.StartupPath;
+        private String PathFolderFileConfig = Application.StartupPath;
+        private String PathFolderFileUserManual = Application.StartupPath;
 
-        private String NameFordeFilelConfig = "FileConfig";
+        private String NameFolderFileConfig = "FileConfig";
         List<String> ListFileConfig = new List<string>();
 
         private ProcessComport pc = new ProcessComport();
 
         private DeviceProperty dp = new DeviceProperty();
 
-        private List<string> listCommadnWrite = new List<string>();
+        private List<string> listCommandWrite = new List<string>();
 
         public List<string> listWrite_Command = new List<string>();
         static int Col_Layout = 3;
@@ -85,13 +85,13 @@ namespace GPSTracker_CALLENIX_New
         {
             KeyPreview = true;
             LoadListStepUpdateFW();
-            LoadListFearture();
+            LoadListFeature();
             LoadCbFeature();
             LoadFormDefault();
             LoadDeviceControl();
             LoadCbListSetting();
             LoadCbModel();
-            LoadNofifyMain();
+            LoadNotifyMain();
             LoadToolTip();
             Global.notify = ntfMain;
         }
@@ -606,9 +606,9 @@ namespace GPSTracker_CALLENIX_New
 
         private void LoadCbListSetting()
         {
-            if (Directory.Exists(PathFordeFilelConfig + "/" + NameFordeFilelConfig))
+            if (Directory.Exists(PathFolderFileConfig + "/" + NameFolderFileConfig))
             {
-                DirectoryInfo d = new DirectoryInfo(PathFordeFilelConfig + "/" + NameFordeFilelConfig);
+                DirectoryInfo d = new DirectoryInfo(PathFolderFileConfig + "/" + NameFolderFileConfig);
 
                 FileInfo[] infos = d.GetFiles("*.xml");
 
@@ -661,7 +661,7 @@ namespace GPSTracker_CALLENIX_New
             }
         }
 
-        private void LoadNofifyMain()
+        private void LoadNotifyMain()
         {
             ntfMain.ContextMenuStrip = contextMenuStrip2;
         }
@@ -688,7 +688,7 @@ namespace GPSTracker_CALLENIX_New
 
         private void userGuideToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            String File = PathFordeFilelUserManual + "/" + ConfigurationManager.AppSettings["FileUserManual"];
+            String File = PathFolderFileUserManual + "/" + ConfigurationManager.AppSettings["FileUserManual"];
 
             if (System.IO.File.Exists(File))
             {
@@ -736,7 +736,7 @@ namespace GPSTracker_CALLENIX_New
             }
         }
 
-        private void LoadListFearture()
+        private void LoadListFeature()
         {
             listFeature.Add("Terminal");
             listFeature.Add("Setting");

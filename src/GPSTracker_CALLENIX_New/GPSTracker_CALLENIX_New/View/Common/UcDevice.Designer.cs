@@ -234,7 +234,7 @@ namespace GPSTracker_CALLENIX_New.View.Common
             this.btnChart.TabIndex = 3;
             this.btnChart.Text = "Chart";
             this.btnChart.UseVisualStyleBackColor = false;
-            this.btnChart.Click += new System.EventHandler(this.btnReader_Click);
+            this.btnChart.Click += new System.EventHandler(this.btnChart_Click);
             // 
             // btnTerminal
             // 
@@ -336,7 +336,7 @@ namespace GPSTracker_CALLENIX_New.View.Common
             this.btnStatus.Size = new System.Drawing.Size(24, 29);
             this.btnStatus.TabIndex = 2;
             this.btnStatus.UseVisualStyleBackColor = false;
-            this.btnStatus.Click += new System.EventHandler(this.button4_Click);
+            this.btnStatus.Click += new System.EventHandler(this.btnStatus_Click);
             // 
             // btnStart
             // 

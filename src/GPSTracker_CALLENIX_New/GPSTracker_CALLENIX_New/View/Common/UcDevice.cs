@@ -91,7 +91,7 @@ namespace GPSTracker_CALLENIX_New.View.Common
         int Xmodem_timerCounter = 0;
         private const int ScreenMaxLength = 100000;
 
-        bool CheckTranFormFile = true;
+        bool CheckTransmitFile = true;
 
         public int TimeOutUpdate = 90;
         private int UpdateTimeout = 20000;
@@ -139,7 +139,7 @@ namespace GPSTracker_CALLENIX_New.View.Common
             }
         }
 
-        private void button4_Click(object sender, EventArgs e)
+        private void btnStatus_Click(object sender, EventArgs e)
         {
             if (MySerialPort.IsOpen)
                 Disconnected();
@@ -212,7 +212,7 @@ namespace GPSTracker_CALLENIX_New.View.Common
             LoadUcControlFeature("CheckIO");
         }
 
-        private void btnReader_Click(object sender, EventArgs e)
+        private void btnChart_Click(object sender, EventArgs e)
         {
             LoadUcControlFeature("Chart");
         }
@@ -429,7 +429,7 @@ namespace GPSTracker_CALLENIX_New.View.Common
                         USE_Xmodem = true;
                         Start_Xmodem = false;
                         TransmitFilePath = Global.FileFimware;
-                        Task tk = new Task(TranFormFile);
+                        Task tk = new Task(TransmitFile);
                         tk.Start();
                     }
                 }
@@ -444,14 +444,14 @@ namespace GPSTracker_CALLENIX_New.View.Common
             }
         }
 
-        private async void TranFormFile()
+        private async void TransmitFile()
         {
-            CheckTranFormFile = true;
+            CheckTransmitFile = true;
             Task<int> ts = TransmitXmodems(Global.FileFimware);
             await ts;
             if (Percent != 100)
             {
-                CheckTranFormFile = false;
+                CheckTransmitFile = false;
                 rtbShow.AppendText("Update Error");
                 ProcessBarCustomerFalse(ptProcessBar, Percent, fontProcess);
             } else
@@ -720,7 +720,7 @@ namespace GPSTracker_CALLENIX_New.View.Common
 
         private void ptProcessBar_SizeChanged(object sender, EventArgs e)
         {
-            if (CheckTranFormFile)
+            if (CheckTransmitFile)
                 ProcessBarCustomer(ptProcessBar, Percent, fontProcess);
             else
                 ProcessBarCustomerFalse(ptProcessBar, Percent, fontProcess);

@@ -41,7 +41,7 @@ namespace GPSTracker_CALLENIX_New.View.Feature
 
         string TransmitFilePath = "", ReceivedFilePath = "";
         int Xmodem_timerCounter = 0;
-        bool CheckTranFormFile = true;
+        bool CheckTransmitFile = true;
         public int TimeOutUpdate = 90;
         private bool WriteData = true;
 
@@ -63,8 +63,8 @@ namespace GPSTracker_CALLENIX_New.View.Feature
         float Percent = 0;
         bool check = true;
 
-        private string PathFordeFilelConfig = Application.StartupPath;
-        private string NameFordeFilelConfig = "FileConfig";
+        private string PathFolderFileConfig = Application.StartupPath;
+        private string NameFolderFileConfig = "FileConfig";
 
         List<string> ListFileConfig = new List<string>();
 
@@ -511,9 +511,9 @@ namespace GPSTracker_CALLENIX_New.View.Feature
         }
         private void LoadCbListSetting()
         {
-            if (Directory.Exists(PathFordeFilelConfig + "/" + NameFordeFilelConfig))
+            if (Directory.Exists(PathFolderFileConfig + "/" + NameFolderFileConfig))
             {
-                DirectoryInfo di = new DirectoryInfo(PathFordeFilelConfig + "/" + NameFordeFilelConfig);
+                DirectoryInfo di = new DirectoryInfo(PathFolderFileConfig + "/" + NameFolderFileConfig);
                 FileInfo[] files = di.GetFiles("*.xml");
                 ListFileConfig.Clear();
                 cbListFileSetting.Items.Clear();
@@ -624,7 +624,7 @@ namespace GPSTracker_CALLENIX_New.View.Feature
                         USE_Xmodem = true;
                         Start_Xmodem = false;
                         TransmitFilePath = Global.FileFimware;
-                        Task ts = new Task(TranFormFile);
+                        Task ts = new Task(TransmitFile);
                         ts.Start();
                     }
                 }
@@ -639,14 +639,14 @@ namespace GPSTracker_CALLENIX_New.View.Feature
             }
         }
 
-        private async void TranFormFile()
+        private async void TransmitFile()
         {
-            CheckTranFormFile = true;
+            CheckTransmitFile = true;
             Task ts = TransmitXmodems(Global.FileFimware);
             await ts;
             if (PercentUP != 100)
             {
-                CheckTranFormFile = false;
+                CheckTransmitFile = false;
                 rtbResult.AppendText("Update Error");
                 ProcessBarCustomerFalse(ptbProcessUpdateFW, PercentUP, fontProcess);
             }
@@ -700,9 +700,9 @@ namespace GPSTracker_CALLENIX_New.View.Feature
                 PercentUP = Value;
                 Bitmap bm = new Bitmap(pt.Width, pt.Height);
                 Graphics gp = Graphics.FromImage(bm);
-                double DvalePercent = pt.Width / 100.0;
+                double pixel = pt.Width / 100.0;
                 gp.Clear(Color.Snow);
-                gp.FillRectangle(Brushes.ForestGreen, new Rectangle(0, 0, (int)(DvalePercent * Value), pt.Height));
+                gp.FillRectangle(Brushes.ForestGreen, new Rectangle(0, 0, (int)(pixel * Value), pt.Height));
                 Rectangle rect = new Rectangle(0, 0, pt.Width, pt.Height);
                 StringFormat sf = new StringFormat();
                 sf.LineAlignment = StringAlignment.Center;
@@ -721,9 +721,9 @@ namespace GPSTracker_CALLENIX_New.View.Feature
                 PercentUP = Value;
                 Bitmap bm = new Bitmap(pt.Width, pt.Height);
                 Graphics gp = Graphics.FromImage(bm);
-                double DvalePercent = pt.Width / 100.0;
+                double pixel = pt.Width / 100.0;
                 gp.Clear(Color.Snow);
-                gp.FillRectangle(Brushes.DarkRed, new Rectangle(0, 0, (int)(DvalePercent * Value), pt.Height));
+                gp.FillRectangle(Brushes.DarkRed, new Rectangle(0, 0, (int)(pixel * Value), pt.Height));
                 Rectangle rect = new Rectangle(0, 0, pt.Width, pt.Height);
                 StringFormat sf = new StringFormat();
                 sf.LineAlignment = StringAlignment.Center;

@@ -9,8 +9,8 @@ namespace GPSTracker_CALLENIX_New.View.Setting
 {
     public partial class ucSetting : ucFeaturePort
     {
-        private string PathFordeFilelConfig = Application.StartupPath;
-        private string NameFordeFilelConfig = "FileConfig";
+        private string PathFolderFileConfig = Application.StartupPath;
+        private string NameFolderFileConfig = "FileConfig";
         List<string> ListFileConfig = new List<string>();
 
         private DeviceProperty dp = new DeviceProperty();
@@ -32,9 +32,9 @@ namespace GPSTracker_CALLENIX_New.View.Setting
 
         private void LoadCbListSetting()
         {
-            if (Directory.Exists(PathFordeFilelConfig + "/" + NameFordeFilelConfig))
+            if (Directory.Exists(PathFolderFileConfig + "/" + NameFolderFileConfig))
             {
-                DirectoryInfo di = new DirectoryInfo(PathFordeFilelConfig + "/" + NameFordeFilelConfig);
+                DirectoryInfo di = new DirectoryInfo(PathFolderFileConfig + "/" + NameFolderFileConfig);
                 FileInfo[] files = di.GetFiles("*.xml");
                 ListFileConfig.Clear();
                 cbListFileSetting.Items.Clear();
