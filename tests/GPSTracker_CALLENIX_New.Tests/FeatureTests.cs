@@ -1,8 +1,10 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.IO.Ports;
 using System.Reflection;
 using System.Windows.Forms;
+using GPSTracker_CALLENIX_New.View.Common;
 using GPSTracker_CALLENIX_New.View.Feature;
 using Xunit;
 
@@ -55,14 +57,19 @@ namespace GPSTracker_CALLENIX_New.Tests
         public void ChartStartsOnLoadAndSkipsMalformedSamples()
         {
             using (StandInDevice device = new StandInDevice("/dev/ttyUSB97"))
-            using (Form form = new Form())
+            using (Global.notify = new NotifyIcon())
+            using (frmFeature frm = new frmFeature())
             {
-                ucChart uc = new ucChart();
-                uc.DeviceModel = device.NewDevice("TG102SE");
-                form.Controls.Add(uc);
-                form.Show();
+                frm.Name = device.Port;
+                frm.DeviceModel = device.NewDevice("TG102SE");
+                frm.Action = "Chart";
+                frm.Show();
+                ucChart uc = StandInDevice.Field<ucChart>(frm, "UcChart");
                 Assert.True(uc.CheckViewChart);
                 Assert.True(StandInDevice.Wait(() => device.Commands.Contains("#r14 viewaccmetertrack-t.*"), 5000));
+                // its tab pressed again leaves it running
+                StandInDevice.Find<Button>(frm, "btnChart").PerformClick();
+                Assert.True(uc.CheckViewChart);
                 List<int[]> listSample = StandInDevice.Field<List<int[]>>(uc, "listSample");
                 Assert.True(StandInDevice.Wait(() => listSample.Count > 2, 5000));
 
@@ -75,6 +82,14 @@ namespace GPSTracker_CALLENIX_New.Tests
                 Assert.Single(listSample);
                 Assert.Equal(new[] { 12, -7, 1000 }, listSample[0]);
                 Assert.NotNull(StandInDevice.Find<PictureBox>(uc, "ptChart").Image);
+
+                // the device gone: the port closes, and opening it again says why
+                device.Dispose();
+                SerialPort port = StandInDevice.Field<SerialPort>(uc, "MySerialPort");
+                Assert.True(StandInDevice.Wait(() => !port.IsOpen, 3000));
+                StandInDevice.Find<Button>(frm, "btnCheckIO").PerformClick();
+                Assert.True(StandInDevice.Wait(() => StandInDevice.TakeBalloon().StartsWith("Không thể mở cổng " + device.Port), 3000));
+                frm.Close();
             }
         }
     }

@@ -100,6 +100,16 @@ namespace GPSTracker_CALLENIX_New.Tests
             lock (threads) Assert.All(threads, id => Assert.Equal(Thread.CurrentThread.ManagedThreadId, id));
         }
 
+        /// <summary>The text of the balloon tip showing, which it closes (Mono shows it in a window of its own).</summary>
+        public static string TakeBalloon()
+        {
+            Form balloon = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "BalloonWindow");
+            if (balloon == null)
+                return "";
+            balloon.Close();
+            return balloon.Text;
+        }
+
         public static string RepositoryRoot()
         {
             string dir = AppDomain.CurrentDomain.BaseDirectory;

@@ -1,4 +1,5 @@
 using System;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -69,8 +70,10 @@ namespace GPSTracker_CALLENIX_New.Tests
 
                 Global.FileFimware = firmware;
                 Global.SafeFileName = "fw.bin";
+                Image drawn = StandInDevice.Find<PictureBox>(frmMain.listUcDevice[0], "ptProcessBar").Image;
                 Item<ToolStripButton>(main, "btnUpdateFimware").PerformClick();
                 Assert.True(StandInDevice.Wait(() => device.Lines.Contains("saved FW.BIN: 3000 bytes"), 20000), string.Join("|", device.Lines));
+                Assert.Throws<ArgumentException>(() => drawn.Width);
                 Assert.Equal(data, File.ReadAllBytes(Path.Combine(device.Folder, "FW.BIN")));
                 File.Delete(Path.Combine(device.Folder, "FW.BIN"));
                 RichTextBox rtbShow = StandInDevice.Find<RichTextBox>(frmMain.listUcDevice[0], "rtbShow");
@@ -89,6 +92,23 @@ namespace GPSTracker_CALLENIX_New.Tests
                 Assert.Empty(Global.listPort);
                 Item<ToolStripButton>(main, "btnConnectALlDevice").PerformClick();
                 Assert.Single(Global.listPort);
+
+                // a firmware file gone before the transfer: the reason is shown and the tile reads on
+                Global.FileFimware = firmware + ".gone";
+                Item<ToolStripButton>(main, "btnUpdateFimware").PerformClick();
+                Assert.True(StandInDevice.Wait(() => rtbShow.Text.Contains("Update Error"), 10000), rtbShow.Text);
+                Assert.Contains(Global.FileFimware, rtbShow.Text);
+                Assert.True(StandInDevice.Wait(() => rtbShow.Text.EndsWith("C"), 3000), rtbShow.Text);
+
+                // the device gone: Start can be pressed again, the port closes, and Update FW says why instead of writing to it
+                device.Dispose();
+                Button btnStart = StandInDevice.Find<Button>(frmMain.listUcDevice[0], "btnStart");
+                btnStart.PerformClick();
+                Assert.True(btnStart.Enabled);
+                Assert.True(StandInDevice.Wait(() => !Global.listPort.Single().IsOpen, 3000));
+                Item<ToolStripButton>(main, "btnUpdateFimware").PerformClick();
+                Assert.True(StandInDevice.Wait(() => StandInDevice.TakeBalloon().StartsWith("Không thể mở cổng " + device.Port), 3000));
+
                 Item<ToolStripButton>(main, "btnDisconnect").PerformClick();
                 Assert.Empty(Global.ListDevice);
                 Assert.Empty(frmMain.listUcDevice);

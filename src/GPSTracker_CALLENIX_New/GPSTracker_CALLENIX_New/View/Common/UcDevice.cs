@@ -255,6 +255,10 @@ namespace GPSTracker_CALLENIX_New.View.Common
                 {
                     alert("Cảnh báo", "Cổng " + MySerialPort.PortName + " đã được sử dụng bởi chương trình khác");
                 }
+                else
+                {
+                    alert("Cảnh báo", "Không thể mở cổng " + MySerialPort.PortName + ": " + e.Message);
+                }
             }
         }
 
@@ -283,6 +287,10 @@ namespace GPSTracker_CALLENIX_New.View.Common
                 {
                     alert("Cảnh báo", "Cổng " + MySerialPort.PortName + " đã được sử dụng bởi chương trình khác");
                 }
+                else
+                {
+                    alert("Cảnh báo", "Không thể mở cổng " + MySerialPort.PortName + ": " + e.Message);
+                }
             }
             return MySerialPort;
         }
@@ -304,7 +312,8 @@ namespace GPSTracker_CALLENIX_New.View.Common
             //--------------------------
             Start_Xmodem = true;
             string SendCmd = "#W21 write:" + Global.SafeFileName.ToUpper() + ".*";
-            MySerialPort.Write(SendCmd);
+            if (MySerialPort.IsOpen)
+                MySerialPort.Write(SendCmd);
             Xmodem_timeout = 20;
             return 0;
         }
@@ -335,6 +344,8 @@ namespace GPSTracker_CALLENIX_New.View.Common
             }
             catch (Exception ex)
             {
+                btnStart.Enabled = true;
+                alert("Thông báo", ex.Message);
             }
         }
 
@@ -390,7 +401,14 @@ namespace GPSTracker_CALLENIX_New.View.Common
         }
         private void Xmodem_Timer_Tick(object sender, EventArgs e)
         {
-            if (Type.GetType("Mono.Runtime") != null && MySerialPort.IsOpen && MySerialPort.BytesToRead > 0 && !USE_Xmodem) MySerialPort_DataReceived(MySerialPort, null);
+            try
+            {
+                if (Type.GetType("Mono.Runtime") != null && MySerialPort.IsOpen && MySerialPort.BytesToRead > 0 && !USE_Xmodem) MySerialPort_DataReceived(MySerialPort, null);
+            }
+            catch (IOException)
+            {
+                MySerialPort.Close();
+            }
             if (MySerialPort.IsOpen)
             {
                 btnStatus.BackgroundImage = Properties.Resources.power_button_on;
@@ -472,7 +490,7 @@ namespace GPSTracker_CALLENIX_New.View.Common
                     bytesSent += 1024;
                     int percent = Math.Min(bytesSent, data.Length) * 100 / data.Length;
 
-                     ProcessBarCustomer(ptProcessBar, percent, fontProcess);
+                     Invoke(new Action(() => ProcessBarCustomer(ptProcessBar, percent, fontProcess)));
                 };
                 int result = xmodem.XmodemTransmit(data, data.Length, true);
                 if (result < data.Length)
@@ -487,6 +505,8 @@ namespace GPSTracker_CALLENIX_New.View.Common
                 }
             }catch(Exception ex)
             {
+                USE_Xmodem = false;
+                rtbShow.AppendText("\n" + ex.Message + "\n");
             }
             return 0;
         }
@@ -687,8 +707,11 @@ namespace GPSTracker_CALLENIX_New.View.Common
             sff.LineAlignment = StringAlignment.Center;
             sff.Alignment = StringAlignment.Center;
             g.DrawString(Value + "%", ft, Brushes.Black, rect, sff);
+            Image old = pt.Image;
             pt.Image = bmInt;
+            if (old != null) old.Dispose();
             g.Dispose();
+            sff.Dispose();
         }
         /// <summary>
         /// Hàm tạo đồng hồ đếm Progress tải File Firmware
@@ -714,8 +737,11 @@ namespace GPSTracker_CALLENIX_New.View.Common
             sff.LineAlignment = StringAlignment.Center;
             sff.Alignment = StringAlignment.Center;
             g.DrawString(Value + "%", ft, Brushes.Black, rect, sff);
+            Image old = pt.Image;
             pt.Image = bmInt;
+            if (old != null) old.Dispose();
             g.Dispose();
+            sff.Dispose();
         }
 
         private void ptProcessBar_SizeChanged(object sender, EventArgs e)
@@ -747,9 +773,9 @@ namespace GPSTracker_CALLENIX_New.View.Common
             }
 
 
-            tbMain.RowStyles[0].Height = (int)(tbMain.Height / TopPercent * 100);
-            tbLayoutBody.Height = (int)(tbMain.Height / BodyPercent * 100);
-            tbMain.RowStyles[2].Height = (int)(tbMain.Height / BottomPercent * 100);
+            tbMain.RowStyles[0].Height = (int)(tbMain.Height * TopPercent / 100);
+            tbLayoutBody.Height = (int)(tbMain.Height * BodyPercent / 100);
+            tbMain.RowStyles[2].Height = (int)(tbMain.Height * BottomPercent / 100);
 
             if (tbMain.RowStyles[0].Height > tbHeader.MaximumSize.Height)
             {
@@ -773,7 +799,7 @@ namespace GPSTracker_CALLENIX_New.View.Common
 
 
 
-            tbLayoutBody.RowStyles[0].Height = (int)(tbLayoutBody.Height / ProcessPercent * 100);
+            tbLayoutBody.RowStyles[0].Height = (int)(tbLayoutBody.Height * ProcessPercent / 100);
 
             if (tbLayoutBody.RowStyles[0].Height > tbProcess.MaximumSize.Height)
             {

@@ -62,6 +62,10 @@ namespace GPSTracker_CALLENIX_New.View.Common
         
         public void LoadTabControl()
         {
+            if (Action.Equals(ActionOld))
+            {
+                return;
+            }
             if (ActionOld == "CheckIO")
             {
                 if(UcCheckIO.CheckIO)
@@ -77,11 +81,6 @@ namespace GPSTracker_CALLENIX_New.View.Common
                     UcChart.CheckViewChart = false;
                     UcChart.CheckAndUnCheckChart();
                 }
-            }
-            
-            if (Action.Equals(ActionOld))
-            {
-                return;
             }
             Text = "Feature - " + DeviceModel.Name;
             btnTerminal.BackColor = Color.Snow;

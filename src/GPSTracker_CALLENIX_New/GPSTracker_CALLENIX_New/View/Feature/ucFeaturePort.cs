@@ -1,6 +1,7 @@
 using GPSTracker_CALLENIX_New.Controller;
 using GPSTracker_CALLENIX_New.Model;
 using System;
+using System.IO;
 using System.IO.Ports;
 using System.Reflection;
 using System.Text;
@@ -66,6 +67,10 @@ namespace GPSTracker_CALLENIX_New.View.Feature
                 if (ex.Message.Contains("is denied"))
                 {
                     Global.notify.ShowBalloonTip(5000, "Cảnh báo", "Cổng " + MySerialPort.PortName + " đã được sử dụng bởi chương trình khác", ToolTipIcon.None);
+                }
+                else
+                {
+                    Global.notify.ShowBalloonTip(5000, "Cảnh báo", "Không thể mở cổng " + MySerialPort.PortName + ": " + ex.Message, ToolTipIcon.None);
                 }
             }
         }
@@ -133,7 +138,14 @@ namespace GPSTracker_CALLENIX_New.View.Feature
 
         private void timerReceive_Tick(object sender, EventArgs e)
         {
-            if (Type.GetType("Mono.Runtime") != null && MySerialPort.IsOpen && MySerialPort.BytesToRead > 0) MySerialPort_DataReceived(MySerialPort, null);
+            try
+            {
+                if (Type.GetType("Mono.Runtime") != null && MySerialPort.IsOpen && MySerialPort.BytesToRead > 0) MySerialPort_DataReceived(MySerialPort, null);
+            }
+            catch (IOException)
+            {
+                MySerialPort.Close();
+            }
         }
     }
 }

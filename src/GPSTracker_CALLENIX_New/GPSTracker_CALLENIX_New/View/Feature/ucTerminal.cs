@@ -228,6 +228,10 @@ namespace GPSTracker_CALLENIX_New.View.Feature
                 {
                     alert("Cảnh báo", "Cổng " + MySerialPort.PortName + " đã được sử dụng bởi chương trình khác");
                 }
+                else
+                {
+                    alert("Cảnh báo", "Không thể mở cổng " + MySerialPort.PortName + ": " + ex.Message);
+                }
             }
         }
 
@@ -238,7 +242,14 @@ namespace GPSTracker_CALLENIX_New.View.Feature
 
         private void timer1_Tick(object sender, EventArgs e)
         {
-            if (Type.GetType("Mono.Runtime") != null && MySerialPort.IsOpen && MySerialPort.BytesToRead > 0 && !USE_Xmodem) MySerialPort_DataReceived(MySerialPort, null);
+            try
+            {
+                if (Type.GetType("Mono.Runtime") != null && MySerialPort.IsOpen && MySerialPort.BytesToRead > 0 && !USE_Xmodem) MySerialPort_DataReceived(MySerialPort, null);
+            }
+            catch (IOException)
+            {
+                MySerialPort.Close();
+            }
             if (MySerialPort.IsOpen)
             {
                 btnStatus.BackgroundImage = Properties.Resources.power_button_on;
@@ -418,6 +429,10 @@ namespace GPSTracker_CALLENIX_New.View.Feature
                 if (ex.Message.Contains("is denied"))
                 {
                     alert("Cảnh báo", "Cổng " + MySerialPort.PortName + " đã được sử dụng bởi chương trình khác");
+                }
+                else
+                {
+                    alert("Cảnh báo", "Không thể mở cổng " + MySerialPort.PortName + ": " + ex.Message);
                 }
             }
         }
@@ -671,7 +686,7 @@ namespace GPSTracker_CALLENIX_New.View.Feature
                 {
                     bytesSent += 1024;
                     int Percent = Math.Min(bytesSent, data.Length) * 100 / data.Length;
-                    ProcessBarCustomer(ptbProcessUpdateFW, Percent, fontProcess);
+                    Invoke(new Action(() => ProcessBarCustomer(ptbProcessUpdateFW, Percent, fontProcess)));
                 };
 
                 int result = xmodem.XmodemTransmit(data, data.Length, true);
@@ -688,6 +703,8 @@ namespace GPSTracker_CALLENIX_New.View.Feature
             }
             catch (Exception ex)
             {
+                USE_Xmodem = false;
+                rtbResult.AppendText("\n" + ex.Message + "\n");
             }
 
             return 0;
@@ -709,8 +726,11 @@ namespace GPSTracker_CALLENIX_New.View.Feature
                 sf.Alignment = StringAlignment.Center;
 
                 gp.DrawString(Value + "%", ft, Brushes.Black, rect, sf);
+                Image old = pt.Image;
                 pt.Image = bm;
+                if (old != null) old.Dispose();
                 gp.Dispose();
+                sf.Dispose();
             }
         }
 
@@ -730,8 +750,11 @@ namespace GPSTracker_CALLENIX_New.View.Feature
                 sf.Alignment = StringAlignment.Center;
 
                 gp.DrawString(Value + "%", ft, Brushes.Black, rect, sf);
+                Image old = pt.Image;
                 pt.Image = bm;
+                if (old != null) old.Dispose();
                 gp.Dispose();
+                sf.Dispose();
             }
         }
 
@@ -754,7 +777,8 @@ namespace GPSTracker_CALLENIX_New.View.Feature
             }
             catch (Exception ex)
             {
-
+                btnUpdateFW.Enabled = true;
+                alert("Thông báo", ex.Message);
             }
         }
     }
